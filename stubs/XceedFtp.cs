@@ -90,7 +90,7 @@ namespace XceedFtpLib
             {
                 if ((this.currentFolder == null))
                 {
-                    this.currentFolder = this.Client.GetWorkingDirectory();
+                    this.currentFolder = this.WorkingFolder();
                 }
                 return this.currentFolder;
             }
@@ -308,13 +308,18 @@ namespace XceedFtpLib
             MessageBox.Show("Stand-in for the COM FTP component, built on FluentFTP.", "About");
         }
 
+        /// <summary>
+        /// Drops the working folder that FluentFTP keeps, which misses CWD and CDUP sent as commands.
+        /// </summary>
         private void FolderChanged()
         {
-            this.currentFolder = null;
-            if (this.AutoRefreshCurrentFolder)
-            {
-                this.currentFolder = this.client.GetWorkingDirectory();
-            }
+            this.client.Status.LastWorkingDir = null;
+            this.currentFolder = (this.AutoRefreshCurrentFolder ? this.WorkingFolder() : null);
+        }
+
+        private string WorkingFolder()
+        {
+            return Regex.Match(this.Command("PWD", EXFError.CommandFailed).Message, "\"(.*)\"").Groups[1].Value;
         }
 
         public void ChangeCurrentFolder(string sFolder)
@@ -375,7 +380,7 @@ namespace XceedFtpLib
         private FtpListItem[] List(string folder)
         {
             FtpListOption options = (FtpListOption.ForceList | (((this.ListParsingFlags & EXFListParsingFlags.ListHiddenFiles) != 0) ? FtpListOption.AllFiles : 0));
-            string path = ((folder.Length == 0) ? this.Client.GetWorkingDirectory() : folder);
+            string path = ((folder.Length == 0) ? this.WorkingFolder() : folder);
             if (!this.Client.DirectoryExists(path))
             {
                 throw Error(EXFError.FolderNotFound, path);

@@ -1,6 +1,7 @@
 namespace AxXceedFtpLib.Tests
 {
     using System;
+    using System.IO;
     using AxXceedFtpExample;
 
     /// <summary>
@@ -38,6 +39,17 @@ namespace AxXceedFtpLib.Tests
             ftp.CreateFolder(folder);
             ftp.ChangeCurrentFolder(folder);
             return ftp;
+        }
+
+        /// <summary>
+        /// Puts a file with the given bytes in the control's current folder on the server.
+        /// </summary>
+        public static void Put(AxXceedFtp ftp, string name, byte[] bytes)
+        {
+            string local = Path.GetTempFileName();
+            File.WriteAllBytes(local, bytes);
+            ftp.SendFile(local, 0, name, false);
+            File.Delete(local);
         }
     }
 }
