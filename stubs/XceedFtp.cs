@@ -548,6 +548,7 @@ namespace XceedFtpLib
         private void SendFolder(string folder, Regex pattern, string remote, bool append, bool subfolders)
         {
             this.Fire(EXFEvents.ScanningFolder, s => s.ScanningFolder(folder));
+            this.Client.Execute(("MKD " + remote));
             foreach (string file in Directory.GetFiles(folder).OrderBy(name => name))
             {
                 if (!pattern.IsMatch(Path.GetFileName(file)))
@@ -562,9 +563,7 @@ namespace XceedFtpLib
             {
                 foreach (string sub in Directory.GetDirectories(folder).OrderBy(name => name))
                 {
-                    string target = Join(remote, Path.GetFileName(sub));
-                    this.Client.Execute(("MKD " + target));
-                    this.SendFolder(sub, pattern, target, append, true);
+                    this.SendFolder(sub, pattern, Join(remote, Path.GetFileName(sub)), append, true);
                 }
             }
         }
