@@ -32,6 +32,7 @@ namespace XceedFtpLib
             { EXFError.Aborted, "The operation was aborted." },
             { EXFError.NoMemoryTransfer, "No memory file transfer is in progress." },
             { EXFError.CommandFailed, "The FTP server refused the command." },
+            { EXFError.FirewallNotSupported, "This firewall type is not supported." },
         };
 
         private readonly List<DXceedFtpEvents> sinks = new List<DXceedFtpEvents>();
@@ -112,6 +113,11 @@ namespace XceedFtpLib
                 this.client.Config.AddressResolver = ((this.LocalDataAddress.Length > 0) ? new Func<string>(() => this.LocalDataAddress) : null);
                 this.client.Config.Noop = (this.KeepAliveInterval > 0);
                 this.client.Config.NoopInterval = (this.KeepAliveInterval * 1000);
+                if (!this.SendTypeCommand)
+                {
+                    // FluentFTP sends TYPE only when the type differs from the one it last set.
+                    this.client.Status.CurrentDataType = this.DataType;
+                }
                 return this.client;
             }
         }
@@ -202,7 +208,8 @@ namespace XceedFtpLib
                 case EXFFirewallType.Socks5: this.client = new FtpClientSocks5Proxy(proxy); break;
                 case EXFFirewallType.HttpConnect: this.client = new FtpClientHttp11Proxy(proxy); break;
                 case EXFFirewallType.UserAtHost: this.client = new LoginClient(this, this.FirewallAddress, (ushort)this.FirewallPort); break;
-                default: this.client = new LoginClient(this, host, port); break;
+                case EXFFirewallType.None: this.client = new LoginClient(this, host, port); break;
+                default: throw Error(EXFError.FirewallNotSupported, this.FirewallType.ToString());
             }
             this.client.Credentials = new NetworkCredential(((this.FirewallType == EXFFirewallType.UserAtHost) ? (this.UserName + "@" + host) : this.UserName), this.Password);
             this.client.LegacyLogger = this.Log;

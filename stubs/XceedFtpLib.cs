@@ -137,6 +137,7 @@ namespace XceedFtpLib
         Socks5 = 2,
         HttpConnect = 3,
         UserAtHost = 4,
+        Site = 5,
     }
 
     public enum EXFError
@@ -151,6 +152,7 @@ namespace XceedFtpLib
         Aborted = 7,
         NoMemoryTransfer = 8,
         CommandFailed = 9,
+        FirewallNotSupported = 10,
     }
 
     public enum EXFReceiveMemoryOptions
