@@ -146,12 +146,12 @@ namespace XceedFtpLib
         /// <summary>
         /// Runs a FluentFTP call and turns its failure into the given result code.
         /// </summary>
-        private T Run<T>(EXFError code, Func<T> work)
+        private T Run<T>(EXFError code, Func<FtpClient, T> work)
         {
             FtpClient ready = this.Client;
             try
             {
-                return work();
+                return work(ready);
             }
             catch (Exception ex) when (!(ex is COMException))
             {
@@ -283,6 +283,10 @@ namespace XceedFtpLib
             this.Fire(EXFEvents.Disconnected, s => s.Disconnected());
         }
 
+        /// <summary>
+        /// Servers such as pure-ftpd refuse USER once logged in, so the new user logs in on a new
+        /// connection.
+        /// </summary>
         public void ChangeUser(string sUserName, string sPassword)
         {
             this.Client.Dispose();
@@ -392,7 +396,7 @@ namespace XceedFtpLib
             {
                 throw Error(EXFError.FolderNotFound, path);
             }
-            return this.Run(EXFError.FolderNotFound, () => this.client.GetListing(path, options));
+            return this.Run(EXFError.FolderNotFound, client => client.GetListing(path, options));
         }
 
         public void ListFolderContents(string sFolderMask)
@@ -481,7 +485,7 @@ namespace XceedFtpLib
             {
                 this.Client.Execute(("ALLO " + size));
             }
-            return this.Run(EXFError.CommandFailed, () => (append ? this.client.OpenAppend(remote, this.DataType, false) : this.client.OpenWrite(remote, this.DataType, false)));
+            return this.Run(EXFError.CommandFailed, client => (append ? client.OpenAppend(remote, this.DataType, false) : client.OpenWrite(remote, this.DataType, false)));
         }
 
         private void Upload(string local, int offset, string remote, bool append)
@@ -521,7 +525,7 @@ namespace XceedFtpLib
                 throw Error(EXFError.RemoteFileNotFound, remote);
             }
             this.Fire(EXFEvents.ReceivingFile, s => s.ReceivingFile(remote, local, size));
-            using (Stream input = this.Run(EXFError.RemoteFileNotFound, () => this.client.OpenRead(remote, this.DataType, offset, false)))
+            using (Stream input = this.Run(EXFError.RemoteFileNotFound, client => client.OpenRead(remote, this.DataType, offset, false)))
             using (FileStream output = new FileStream(local, FileMode.OpenOrCreate))
             {
                 output.SetLength(offset);
@@ -676,7 +680,7 @@ namespace XceedFtpLib
                 {
                     write = (buffer, offset, count) => this.Fire(EXFEvents.ReceivingMemoryFileData, s => s.ReceivingMemoryFileData(sRemoteFilename, buffer.Take(count).ToArray(), false));
                 }
-                using (Stream input = this.Run(EXFError.RemoteFileNotFound, () => this.client.OpenRead(sRemoteFilename, this.DataType, lRemoteOffset, false)))
+                using (Stream input = this.Run(EXFError.RemoteFileNotFound, client => client.OpenRead(sRemoteFilename, this.DataType, lRemoteOffset, false)))
                 {
                     this.Copy(input, write, "", sRemoteFilename, size, lRemoteOffset);
                 }
