@@ -391,12 +391,11 @@ namespace XceedFtpLib
         private FtpListItem[] List(string folder)
         {
             FtpListOption options = (FtpListOption.ForceList | (((this.ListParsingFlags & EXFListParsingFlags.ListHiddenFiles) != 0) ? FtpListOption.AllFiles : 0));
-            string path = ((folder.Length == 0) ? this.WorkingFolder() : folder);
-            if (!this.Client.DirectoryExists(path))
+            if (((folder.Length > 0) && !this.Client.DirectoryExists(folder)))
             {
-                throw Error(EXFError.FolderNotFound, path);
+                throw Error(EXFError.FolderNotFound, folder);
             }
-            return this.Run(EXFError.FolderNotFound, client => client.GetListing(path, options));
+            return this.Run(EXFError.FolderNotFound, client => client.GetListing(folder, options));
         }
 
         public void ListFolderContents(string sFolderMask)
@@ -519,13 +518,8 @@ namespace XceedFtpLib
                 this.Fire(EXFEvents.SkippingFile, s => s.SkippingFile(remote, "The local file exists and was not replaced."));
                 return;
             }
-            int size = (int)this.Client.GetFileSize(remote, -1);
-            if ((size < 0))
-            {
-                throw Error(EXFError.RemoteFileNotFound, remote);
-            }
-            this.Fire(EXFEvents.ReceivingFile, s => s.ReceivingFile(remote, local, size));
-            using (Stream input = this.Run(EXFError.RemoteFileNotFound, client => client.OpenRead(remote, this.DataType, offset, false)))
+            int size;
+            using (Stream input = this.OpenDownload(remote, offset, local, out size))
             using (FileStream output = new FileStream(local, FileMode.OpenOrCreate))
             {
                 output.SetLength(offset);
@@ -533,6 +527,21 @@ namespace XceedFtpLib
                 this.Copy(input, output.Write, local, remote, size, offset);
             }
             this.filesProcessed++;
+        }
+
+        /// <summary>
+        /// Fires ReceivingFile with the remote file's size and opens it for reading from the offset.
+        /// </summary>
+        private Stream OpenDownload(string remote, int offset, string local, out int size)
+        {
+            int length = (int)this.Client.GetFileSize(remote, -1);
+            if ((length < 0))
+            {
+                throw Error(EXFError.RemoteFileNotFound, remote);
+            }
+            this.Fire(EXFEvents.ReceivingFile, s => s.ReceivingFile(remote, local, length));
+            size = length;
+            return this.Run(EXFError.RemoteFileNotFound, client => client.OpenRead(remote, this.DataType, offset, false));
         }
 
         public void SendFile(string sLocalFilename, int lLocalOffset, string sRemoteFilename, bool bAppend)
@@ -668,19 +677,14 @@ namespace XceedFtpLib
         {
             this.Process(() =>
             {
-                int size = (int)this.Client.GetFileSize(sRemoteFilename, -1);
-                if ((size < 0))
-                {
-                    throw Error(EXFError.RemoteFileNotFound, sRemoteFilename);
-                }
-                this.Fire(EXFEvents.ReceivingFile, s => s.ReceivingFile(sRemoteFilename, "", size));
                 MemoryStream whole = new MemoryStream();
                 Action<byte[], int, int> write = whole.Write;
                 if ((eReceiveMemOptions == EXFReceiveMemoryOptions.Chunks))
                 {
                     write = (buffer, offset, count) => this.Fire(EXFEvents.ReceivingMemoryFileData, s => s.ReceivingMemoryFileData(sRemoteFilename, buffer.Take(count).ToArray(), false));
                 }
-                using (Stream input = this.Run(EXFError.RemoteFileNotFound, client => client.OpenRead(sRemoteFilename, this.DataType, lRemoteOffset, false)))
+                int size;
+                using (Stream input = this.OpenDownload(sRemoteFilename, lRemoteOffset, "", out size))
                 {
                     this.Copy(input, write, "", sRemoteFilename, size, lRemoteOffset);
                 }
